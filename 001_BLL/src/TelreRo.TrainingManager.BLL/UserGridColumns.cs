@@ -1,0 +1,19 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+
+using TelreRo.Common.DAL;
+using MyGeneration.dOOdads;
+
+namespace TelreRo.TrainingManager.BLL
+{
+    public class UserGridColumns : DAL._UserGridColumns
+    {
+        public UserGridColumns()
+        {
+            this.ConnectionString = TelreRoDatabase.ConnectionString;
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using TelreRo.TrainingManager.DAL;
+
+namespace TelreRo.TrainingManager.BLL
+{
+    public class RequiredCoursesIndividual : _REQUIREDCOURSESBYINDIVIDUAL
+    {
+        public RequiredCoursesIndividual()
+            : base()
+        {
+            ConnectionString = TelreRo.Common.DAL.TelreRoDatabase.ConnectionString;
+        }
+    }
+}
