@@ -10,11 +10,11 @@ namespace TelreRo.TrainingManager.BLL
     public class ClassSessionReminder
     {
         private int classsessionid;
-        private KZMail kzmailMessage;
+        private MailToLinkSender kzmailMessage;
 
         public ClassSessionReminder()
         {
-            kzmailMessage = new KZMail();
+            kzmailMessage = new MailToLinkSender();
         }
 
         private void setKZMailProperties(int ClassSessionID)
@@ -183,7 +183,7 @@ namespace TelreRo.TrainingManager.BLL
 
             // Send the email message
 
-            kzmailMessage.Send();
+            kzmailMessage.Send(true);
         }
     }
 

@@ -4,7 +4,6 @@ using TelreRo.TrainingManager.DAL;
 using TelreRo.Common.DAL;
 using TelreRo.Common.BLL;
 using TelreRo.Common.Forms;
-using TelreRo.Common.Logging;
 
 namespace TelreRo.TrainingManager.BLL
 {

@@ -22,7 +22,7 @@ namespace TelreRo.Common
 
         public static string FolderPath
         {
-            get { return Path.GetTempPath() + SubFolderName + "\\"; }
+            get { return Path.GetTempPath() + SubFolderName + "/"; }
         }
 
         public static void ClearFiles()

@@ -54,7 +54,7 @@ namespace TelreRo.Common
             {
                 // text to the log file
 
-                string filePath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "\\" + LogSubFolder + "\\log.txt";
+                string filePath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData) + "/" + LogSubFolder + "/log.txt";
 
                 TextToFormatAndLog = "Date: " + DateTime.Now.ToString(CultureInfo.InvariantCulture)
                                      + System.Environment.NewLine

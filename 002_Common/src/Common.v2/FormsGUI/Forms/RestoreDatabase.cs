@@ -145,7 +145,7 @@ namespace TelreRo.Common.Forms
             {
                 if (string.IsNullOrEmpty(defaultDirectory))
                 {
-                    defaultDirectory = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                    defaultDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal);
                 }
                 return defaultDirectory;
             }

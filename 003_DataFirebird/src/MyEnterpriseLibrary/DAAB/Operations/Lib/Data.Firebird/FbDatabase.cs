@@ -87,7 +87,7 @@ namespace Caltavel.EnterpriseLibrary.Data.Firebird {
 			FbDataAdapter fbDataAdapter = new FbDataAdapter(String.Empty, (FbConnection)connection);
 
 			if (updateBehavior == UpdateBehavior.Continue) {
-				fbDataAdapter.RowUpdated += new FbRowUpdatedEventHandler(OnRowUpdatedWithContinueBehavior);
+				fbDataAdapter.RowUpdated += new EventHandler<FbRowUpdatedEventArgs>(OnRowUpdatedWithContinueBehavior);
 			}
 
 			return fbDataAdapter;
