@@ -335,11 +335,14 @@ BEGIN
     UPDATE "FileAttachments" SET "FileName" = :FILENAME, "IsPicture" = :ISPICTURE WHERE "FileAttachmentID" = :ID;
 END^
 
-/* Also FileAttachments.DeleteFile(id): run through LoadFromSqlNoExec, which returns the rows affected. */
+/* Also FileAttachments.DeleteFile(id): run through LoadFromSqlNoExec, which returns the rows affected
+   (its output: FirebirdClient counts no rows for EXECUTE PROCEDURE). */
 CREATE PROCEDURE PD_FILEATTACHMENTS (ID INTEGER)
+RETURNS (ROWSAFFECTED INTEGER)
 AS
 BEGIN
     DELETE FROM "FileAttachments" WHERE "FileAttachmentID" = :ID;
+    ROWSAFFECTED = ROW_COUNT;
 END^
 
 SET TERM ; ^

@@ -186,10 +186,13 @@ namespace MyGeneration.dOOdads
 			return Execute(procedure, parameters, cmd => cmd.ExecuteScalar());
 		}
 
-		/// <summary>Executes a stored procedure and returns the count of rows it affected.</summary>
+		/// <summary>
+		/// Executes a stored procedure and returns the count of rows it affected: FirebirdClient gives -1
+		/// for EXECUTE PROCEDURE, so a procedure that returns the count as its output value gives that.
+		/// </summary>
 		public int LoadFromSqlNoExec(string procedure, ListDictionary parameters)
 		{
-			return (int)Execute(procedure, parameters, cmd => cmd.ExecuteNonQuery());
+			return Convert.ToInt32(Execute(procedure, parameters, cmd => cmd.ExecuteScalar() ?? -1));
 		}
 
 		internal bool Fill(string sql, IList values)

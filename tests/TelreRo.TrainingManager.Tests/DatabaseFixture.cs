@@ -6,6 +6,8 @@ using FirebirdSql.Data.Isql;
 using TelreRo.Common.DAL;
 using Xunit;
 
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>

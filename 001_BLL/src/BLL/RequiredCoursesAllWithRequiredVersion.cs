@@ -188,14 +188,14 @@ namespace TelreRo.TrainingManager.BLL
                                     rq["EXPIRATIONDISPLAYVALUE"] = "N/A";
                                 }
 
-                                if (LastCompletedVersion != REQCOURSEVERSION && exemptVersion != REQCOURSEVERSION)
+                                if (LastCompletedVersion != ReqVersion && exemptVersion != ReqVersion)
                                 {
-                                    if (LastCompletedVersion > REQCOURSEVERSION)
+                                    if (LastCompletedVersion > ReqVersion)
                                     {
                                         LastCompletedVersion = getEffectiveTrainedVersion(personnelID, courseID, ReqVersion);
                                     }
 
-                                    if (exemptVersion > REQCOURSEVERSION)
+                                    if (exemptVersion > ReqVersion)
                                     {
                                         exemptVersion = getEffectiveExemptVersion(personnelID, courseID, ReqVersion);
                                     }

@@ -260,7 +260,7 @@ namespace TelreRo.TrainingManager.BLL
 
 			CsvFile.MoveToStart();
 
-			do
+			while (CsvFile.ReadNextRecord())
 			{
 				bool recordIsNew = true;
 				
@@ -356,7 +356,6 @@ namespace TelreRo.TrainingManager.BLL
 					}
 				}
 			}
-			while (CsvFile.ReadNextRecord());
 		}
 
 		private void addDefaultLookupValues()

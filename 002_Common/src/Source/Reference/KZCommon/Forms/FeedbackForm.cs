@@ -24,6 +24,10 @@ namespace TelreRo.Common.Forms
         private TextBox textBoxEmailAddress;
         private Label labelMessage;
         private  bool emailAddressSet = false;
+        /// <summary>
+        /// The feedback web server that Send posts to; a host may point it elsewhere.
+        /// </summary>
+        public static string FeedbackUrl = "http://www.feedback.example/exception/report.aspx";
 
         protected override void Dispose(bool disposing)
         {
@@ -242,7 +246,7 @@ namespace TelreRo.Common.Forms
 
             do
             {
-                HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create("http://www.feedback.example/exception/report.aspx");
+                HttpWebRequest req = (HttpWebRequest)HttpWebRequest.Create(FeedbackUrl);
                 req.Timeout = 15000;
                 req.Method = "POST";
                 req.ContentType = "application/x-www-form-urlencoded";
