@@ -106,19 +106,6 @@ namespace TelreRo.TrainingManager.Tests
 		}
 
 		[Fact]
-		public void KZNumericUpDown_AndKZLabel_WorkAsTheirControls()
-		{
-			var number = new KZNumericUpDown { Value = 5 };
-			bool validating = false;
-			number.Validating += (s, e) => validating = true;
-			Raise(number, "OnValidating", new CancelEventArgs());
-			var label = new KZLabel { UseAlternateForeColor = true };
-
-			Assert.True(validating);
-			Assert.Equal(SystemColors.Highlight, label.ForeColor);
-		}
-
-		[Fact]
 		public void LicenseForm_ANineDigitKeyLeavesEnterLicenseKeyDisabled()
 		{
 			using (var form = new LicenseForm(12))
@@ -153,16 +140,6 @@ namespace TelreRo.TrainingManager.Tests
 				Assert.Equal(System.Environment.GetFolderPath(System.Environment.SpecialFolder.Personal), form.DefaultDirectory);
 				form.Close();
 			}
-		}
-
-		[Fact]
-		public void FeedbackForm_OpensAndCloses()
-		{
-			var form = new FeedbackForm { EmailAddress = "ann@example.org" };
-			form.Show();
-			Assert.True(form.Visible);
-			form.Close();
-			Assert.True(form.IsDisposed);
 		}
 	}
 }

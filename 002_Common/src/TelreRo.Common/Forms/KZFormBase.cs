@@ -3,10 +3,10 @@ using System.Windows.Forms;
 
 namespace TelreRo.Common.Forms
 {
-	/// <summary>
-	/// Base of the program's forms.
-	/// </summary>
-	public class KZFormBase : Form
-	{
-	}
+    /// <summary>
+    /// Base of the program's forms.
+    /// </summary>
+    public class KZFormBase : Form
+    {
+    }
 }
