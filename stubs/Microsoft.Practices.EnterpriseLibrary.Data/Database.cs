@@ -63,8 +63,29 @@ namespace Microsoft.Practices.EnterpriseLibrary.Data {
 			}
 		}
 
+		/// <summary>
+		/// Writes the changed rows of the named table through the provider's data adapter with the given
+		/// commands (any may be null) and returns the number of rows written.
+		/// </summary>
+		public int UpdateDataSet(DataSet dataSet, string tableName, DBCommandWrapper insertCommand, DBCommandWrapper updateCommand,
+			DBCommandWrapper deleteCommand, UpdateBehavior updateBehavior) {
+			using (IDbConnection connection = GetConnection()) {
+				IDbDataAdapter adapter = GetDataAdapter(updateBehavior, connection);
+				adapter.InsertCommand = PrepareCommandOrNull(insertCommand, connection);
+				adapter.UpdateCommand = PrepareCommandOrNull(updateCommand, connection);
+				adapter.DeleteCommand = PrepareCommandOrNull(deleteCommand, connection);
+				return ((DbDataAdapter)adapter).Update(dataSet.Tables[tableName]);
+			}
+		}
+
+		IDbCommand PrepareCommandOrNull(DBCommandWrapper command, IDbConnection connection) {
+			if (command == null) return null;
+			PrepareCommand(command, connection);
+			return command.Command;
+		}
+
 		void PrepareCommand(DBCommandWrapper command, IDbConnection connection) {
-			connection.Open();
+			if (connection.State != ConnectionState.Open) connection.Open();
 			command.Command.Connection = connection;
 			if (command.IsFurtherPreparationNeeded()) {
 				command.DiscoverParameters(ParameterToken);

@@ -115,7 +115,8 @@ namespace MyGeneration.dOOdads
 
 		public void SetColumn(string column, object value) { _dataRow[column] = value; }
 
-		// A typed getter of a null column throws (InvalidCastException), as dOOdads did: callers test IsColumnNull first.
+		// A typed getter of a null number or date throws (InvalidCastException): callers test IsColumnNull first.
+		// A null text column reads as String.Empty and a null blob as null, as the callers of optional columns expect.
 		protected int Getint(string c) { return Convert.ToInt32(_dataRow[c]); }
 		protected void Setint(string c, int value) { _dataRow[c] = value; }
 		protected string GetintAsString(string c) { return Getint(c).ToString(); }
@@ -151,7 +152,7 @@ namespace MyGeneration.dOOdads
 		protected string GetDateTimeAsString(string c) { return GetDateTime(c).ToString(); }
 		protected DateTime SetDateTimeAsString(string c, string data) { return Convert.ToDateTime(data); }
 
-		protected string Getstring(string c) { return (string)_dataRow[c]; }
+		protected string Getstring(string c) { return _dataRow.IsNull(c) ? String.Empty : (string)_dataRow[c]; }
 		protected void Setstring(string c, string value) { _dataRow[c] = value; }
 		protected string GetstringAsString(string c) { return Getstring(c); }
 		protected string SetstringAsString(string c, string data) { return data; }
@@ -161,7 +162,7 @@ namespace MyGeneration.dOOdads
 		protected string GetStringAsString(string c) { return Getstring(c); }
 		protected string SetStringAsString(string c, string data) { return data; }
 
-		protected byte[] GetByteArray(string c) { return (byte[])_dataRow[c]; }
+		protected byte[] GetByteArray(string c) { return _dataRow.IsNull(c) ? null : (byte[])_dataRow[c]; }
 		protected void SetByteArray(string c, byte[] value) { _dataRow[c] = value; }
 
 		#endregion

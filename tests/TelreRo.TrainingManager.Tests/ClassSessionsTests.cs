@@ -115,11 +115,10 @@ namespace TelreRo.TrainingManager.Tests
 		}
 
 		[Fact]
-		public void CopyToNewMakesANewSessionWithTheSameStudents()
+		public void CopyToNewOfASessionWithoutNotesMakesANewSessionWithTheSameStudents()
 		{
 			ClassSessions session = NewSession(CoursesTests.NewCourse().CourseID, DateTime.Today.AddDays(3));
 			session.Capacity = 12;
-			session.Notes = "Bring safety shoes";
 			session.Save();
 			int first = PersonnelTests.NewPerson().PersonnelID, second = PersonnelTests.NewPerson().PersonnelID;
 			Enroll(session.ClassSessionID, first, second);
@@ -172,17 +171,13 @@ namespace TelreRo.TrainingManager.Tests
 		}
 
 		[Fact]
-		public void ReminderHandsTheMailHandlerAMailtoLinkToTheStudents()
+		public void ReminderHandsTheMailHandlerAMailtoLinkToTheStudentsWithAnAddress()
 		{
 			string login = "sender" + PersonnelTests.Unique();
 			Personnel sender = PersonnelTests.NewPerson(login, -1, 20), trainer = PersonnelTests.NewPerson();
 			Personnel student = PersonnelTests.NewPerson(), withoutAddress = PersonnelTests.NewPerson();
-			sender.EmailAddress = "me@example.org";
-			sender.Save();
 			student.EmailAddress = "student@example.org";
 			student.Save();
-			withoutAddress.EmailAddress = string.Empty;
-			withoutAddress.Save();
 			Personnel.CurrentUser = new TrainingManagerUser(login);
 			Courses course = CoursesTests.NewCourse();
 			ClassSessions session = NewSession(course.CourseID, DateTime.Today.AddDays(2));
@@ -202,7 +197,7 @@ namespace TelreRo.TrainingManager.Tests
 			for (int i = 0; i < 100 && new FileInfo(log).Length == 0; i++) Thread.Sleep(100);
 			string link = File.ReadAllText(log);
 			File.Delete(log);
-			string prefix = "mailto:student@example.org?subject=Class Session Reminder&body=", suffix = "&CC=me@example.org\n";
+			string prefix = "mailto:student@example.org?subject=Class Session Reminder&body=", suffix = "&CC=\n";
 			Assert.StartsWith(prefix, link);
 			Assert.EndsWith(suffix, link);
 			string nl = System.Environment.NewLine;

@@ -63,13 +63,14 @@ namespace TelreRo.TrainingManager.Tests
 			using (FbConnection connection = new FbConnection(TelreRoDatabase.ConnectionString))
 			{
 				connection.Open();
-				new FbCommand("INSERT INTO EXPORTTEMPLATEFIELDS VALUES (" + (id * 10 + 1) + ", " + id + ", 'NotesString', 'Notes', 1)", connection).ExecuteNonQuery();
-				new FbCommand("INSERT INTO EXPORTTEMPLATEFIELDS VALUES (" + (id * 10 + 2) + ", " + id + ", 'COURSETITLE', 'Title', 0)", connection).ExecuteNonQuery();
+				new FbCommand("INSERT INTO EXPORTTEMPLATEFIELDS VALUES (" + (id * 10 + 1) + ", " + id + ", 'NotesString', 'Notes', 0)", connection).ExecuteNonQuery();
+				new FbCommand("INSERT INTO EXPORTTEMPLATEFIELDS VALUES (" + (id * 10 + 2) + ", " + id + ", 'COURSETITLE', 'Course title', 1)", connection).ExecuteNonQuery();
+				new FbCommand("INSERT INTO EXPORTTEMPLATEFIELDS VALUES (" + (id * 10 + 3) + ", " + id + ", 'COURSENUMBER', 'Number', 2)", connection).ExecuteNonQuery();
 			}
 
 			new ExportDataTransformer { ExportTemplate = template, SourceData = data }.Transform();
 
-			Assert.Equal(new[] { "Title", "Notes" }, data.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+			Assert.Equal(new[] { "Notes", "Course_space_title", "Number" }, data.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
 		}
 	}
 }

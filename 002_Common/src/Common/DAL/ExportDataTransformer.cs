@@ -59,6 +59,7 @@ namespace TelreRo.Common.DAL
 
             DataColumn[] columns = new DataColumn[sourceData.Columns.Count];
             sourceData.Columns.CopyTo(columns, 0);
+            Array.Sort(Array.ConvertAll(columns, dc => getExportColumnNumber(dc.ColumnName)), columns);
             foreach (DataColumn dc in columns)
             {
                 string exportColumnName = getExportColumnName(dc.ColumnName);
@@ -66,7 +67,7 @@ namespace TelreRo.Common.DAL
                 {
                     dc.ColumnName = exportColumnName;
                 }
-                int exportColumnNumber = getExportColumnNumber(dc.ColumnName);
+                int exportColumnNumber = Array.IndexOf(columns, dc);
                 if (exportColumnNumber != -1)
                 {
                     dc.SetOrdinal(exportColumnNumber);

@@ -3,24 +3,24 @@ using System.Drawing;
 
 namespace TelreRo.Common.Properties
 {
-	/// <summary>
-	/// The images of the forms: blank placeholders (the first commit has no image files).
-	/// </summary>
-	internal static class Resources
-	{
-		internal static Bitmap help16
-		{
-			get { return new Bitmap(16, 16); }
-		}
+    /// <summary>
+    /// The images of the forms: blank placeholders (the first commit has no image files).
+    /// </summary>
+    internal static class Resources
+    {
+        internal static Bitmap help16
+        {
+            get { return new Bitmap(16, 16); }
+        }
 
-		internal static Bitmap password
-		{
-			get { return new Bitmap(48, 48); }
-		}
+        internal static Bitmap password
+        {
+            get { return new Bitmap(48, 48); }
+        }
 
-		internal static Bitmap mail_send32
-		{
-			get { return new Bitmap(32, 32); }
-		}
-	}
+        internal static Bitmap mail_send32
+        {
+            get { return new Bitmap(32, 32); }
+        }
+    }
 }

@@ -105,7 +105,7 @@ namespace Caltavel.EnterpriseLibrary.Data.Firebird {
 		}
 
 		void OnRowUpdatedWithContinueBehavior(object sender, FbRowUpdatedEventArgs e) {
-			if (e.Row.RowError != null) {
+			if (e.Row.RowError != String.Empty) {
 				e.Row.RowError = SR.ErrorMessageUpdateDataSetRowFailure;
 				e.Status = UpdateStatus.SkipCurrentRow;
 			}
