@@ -406,11 +406,16 @@ namespace TelreRo.TrainingManager.BLL
         {
 
             DataRow[] addedStudents = studentsDataTable.Select(string.Empty, string.Empty, DataViewRowState.Added);
+            ClassSessions classSession = new ClassSessions();
+            bool classSessionFound = addedStudents.Length > 0 && classSession.LoadByPrimaryKey(classSessionID);
             foreach (DataRow student in addedStudents)
             {
                 studentTranscript.AddNew();
                 studentTranscript.Status_ID = 0;
-                studentTranscript.Course_ID = 1;
+                if (classSessionFound)
+                {
+                    studentTranscript.Course_ID = classSession.Course_ID;
+                }
                 studentTranscript.ClassSession_ID = classSessionID;
                 studentTranscript.Personnel_ID = Convert.ToInt32(student["PersonnelID"]);
             }
