@@ -630,13 +630,13 @@ namespace TelreRo.TrainingManager.BLL
            
             if ((this.DataRow.RowState == DataRowState.Added) || (Utilities.DataColumnChanged(this.DataRow, "PersonnelBarcode")))
             {
-                if (this.personnelNumberExists(this.PersonnelBarcode))
-                {
-                    throw new InvalidPersonnelNumberException("Cannot add duplicate personnel numbers.  Personnel Number '" + this.PersonnelBarcode + "' has already been added.");
-                }
                 if (string.IsNullOrEmpty(this.s_PersonnelBarcode))
                 {
                     throw new MissingPersonnelNumberException("The personnel number is a required field.");
+                }
+                if (this.personnelNumberExists(this.PersonnelBarcode))
+                {
+                    throw new InvalidPersonnelNumberException("Cannot add duplicate personnel numbers.  Personnel Number '" + this.PersonnelBarcode + "' has already been added.");
                 }
             }
                         
@@ -903,11 +903,22 @@ namespace TelreRo.TrainingManager.BLL
                 return;
             }
 
+            List<int> employeeIDs = new List<int>();
             do
             {
-                employees.SetJobRoleSummary();
+                employeeIDs.Add(employees.PersonnelID);
             }
             while (employees.MoveNext());
+
+            foreach (int employeeID in employeeIDs)
+            {
+                Personnel employee = new Personnel();
+                employee.LoadByPrimaryKey(employeeID);
+                if (employee.RowCount > 0)
+                {
+                    employee.SetJobRoleSummary();
+                }
+            }
         }
 
 
