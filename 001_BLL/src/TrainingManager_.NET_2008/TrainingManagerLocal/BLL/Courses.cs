@@ -504,7 +504,7 @@ namespace TelreRo.TrainingManager.BLL
 			{
 				this.DefaultView.RowFilter = "CourseID = " + this.CourseID;
 
-				bool retVal = !(this.DefaultView.Table.Rows[0]["CourseNumber", System.Data.DataRowVersion.Current] == this.DefaultView.Table.Rows[0]["CourseNumber", System.Data.DataRowVersion.Original]);
+				bool retVal = !this.DataRow["CourseNumber", System.Data.DataRowVersion.Current].Equals(this.DataRow["CourseNumber", System.Data.DataRowVersion.Original]);
 				
 				this.DefaultView.RowFilter = string.Empty;
 
