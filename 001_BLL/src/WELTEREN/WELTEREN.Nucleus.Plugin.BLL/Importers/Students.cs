@@ -288,9 +288,9 @@ namespace TelreRo.TrainingManager.BLL
 								((Personnel)BusinessEntity).Where.LOGINNAME.Value = loginName;
 								((Personnel)BusinessEntity).Where.LOGINNAME.Operator = WhereParameter.Operand.Equal;
 								((Personnel)BusinessEntity).Query.Load();
-							}
 						
-							recordIsNew = (((Personnel)BusinessEntity).RowCount == 0);
+								recordIsNew = (((Personnel)BusinessEntity).RowCount == 0);
+							}
 						}
 					}
 					
@@ -368,6 +368,11 @@ namespace TelreRo.TrainingManager.BLL
 			
 			foreach (string role in roles)
 			{
+				if (string.IsNullOrEmpty(role.Trim()))
+				{
+					continue;
+				}
+
 				roleIDs.Add(getJobRoleID(role));
 			}
 
@@ -376,7 +381,14 @@ namespace TelreRo.TrainingManager.BLL
 
 		private int getJobRoleID(string jobRoleValue)
 		{
-			return System.Convert.ToInt32(jobRolesList[jobRoleValue.Trim()]);
+			string val = jobRoleValue;
+
+			if (val.Length > 50)
+			{
+				val = val.Remove(50);
+			}
+
+			return System.Convert.ToInt32(jobRolesList[val.Trim()]);
 		}
 
 		private void loadJobRolesHashTable()
