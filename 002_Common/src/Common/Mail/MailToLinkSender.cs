@@ -75,7 +75,7 @@ namespace TelreRo.Common.Mail
             }
             if (mailTo.EndsWith(sep)) mailTo = mailTo.Remove(mailTo.Length - sep.Length);
 
-            string mailToLink = mailTo + "?subject=" + EmailSubject +
+            string mailToLink = mailTo + "?subject=" + HttpUtility.UrlEncode(EmailSubject ?? string.Empty).Replace("+", " ") +
                 "&body=" + EmailBody + "&CC=";
 
             foreach (string addr in EmailCC)
