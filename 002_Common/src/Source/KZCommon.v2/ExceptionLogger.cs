@@ -92,6 +92,7 @@ namespace TelreRo.Common
                 if (!File.Exists(filePath))
                 {
                     // create the file if it isn't there
+                    Directory.CreateDirectory(logFile.DirectoryName);
                     using (FileStream s = File.Create(filePath))
                     {
                         string info = "Log file created " + DateTime.Now.ToString(CultureInfo.InvariantCulture);
