@@ -13,7 +13,9 @@ namespace TelreRo.Common
         /// </summary>
         public static string CreateFile(byte[] FileContent, string FilePath)
         {
-            Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
+            string directory = Path.GetDirectoryName(FilePath);
+            if (!string.IsNullOrEmpty(directory))
+                Directory.CreateDirectory(directory);
             File.WriteAllBytes(FilePath, FileContent);
             return FilePath;
         }
