@@ -89,6 +89,10 @@ namespace TelreRo.TrainingManager.Tests
 			Assert.All(students.Rows.Cast<DataRow>(), row => Assert.Equal(course.CourseID, Convert.ToInt32(row["COURSEID"])));
 			Assert.Equal(2, Load(session.ClassSessionID).EnrolledStudents);
 			Assert.False(Load(session.ClassSessionID).Locked);
+			Transcript stored = new Transcript();
+			stored.Where.ClassSession_ID.Value = session.ClassSessionID;
+			stored.Query.Load();
+			Assert.Equal(course.CourseID, stored.Course_ID);
 
 			students.Select("PERSONNELID = " + first)[0].Delete();
 			ClassSessions.EnrollStudents(students, session.ClassSessionID);

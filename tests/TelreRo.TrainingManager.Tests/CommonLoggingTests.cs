@@ -17,7 +17,6 @@ namespace TelreRo.TrainingManager.Tests
 		{
 			string subFolder = "TelreRoTests" + Guid.NewGuid().ToString("N");
 			string folder = Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData), subFolder);
-			Directory.CreateDirectory(folder);
 			ExceptionLogger.LogSubFolder = subFolder;
 
 			ExceptionLogger.Log(new InvalidOperationException("Course not found"));
@@ -56,7 +55,7 @@ namespace TelreRo.TrainingManager.Tests
 			string path = System.Environment.GetEnvironmentVariable("PATH");
 			if (!path.StartsWith(handler + ":"))
 				System.Environment.SetEnvironmentVariable("PATH", handler + ":" + path);
-			var mail = new MailToLinkSender { EmailSubject = "Class reminder", EmailBody = "Room 4 & 5\nBring: pen" };
+			var mail = new MailToLinkSender { EmailSubject = "Class reminder & quiz", EmailBody = "Room 4 & 5\nBring: pen" };
 			mail.EmailTo.Add("ann@example.org");
 			mail.EmailTo.Add("bob@example.org");
 			mail.EmailCC.Add("boss@example.org");
@@ -64,7 +63,7 @@ namespace TelreRo.TrainingManager.Tests
 			mail.Send(false);
 
 			for (int i = 0; i < 100 && new FileInfo(log).Length == 0; i++) Thread.Sleep(100);
-			Assert.Equal("mailto:ann@example.org, bob@example.org?subject=Class reminder&body=Room 4 %26 5%0aBring%3a pen&CC=boss@example.org\n",
+			Assert.Equal("mailto:ann@example.org, bob@example.org?subject=Class reminder %26 quiz&body=Room 4 %26 5%0aBring%3a pen&CC=boss@example.org\n",
 				File.ReadAllText(log));
 			File.Delete(log);
 		}

@@ -76,6 +76,13 @@ namespace TelreRo.TrainingManager.Tests
 
 			Assert.Throws<InvalidCourseNumberException>(() => NewCourse(-1, number));
 			Assert.Throws<MissingCourseNumberException>(() => NewCourse(-1, string.Empty));
+
+			// a course that is not the first row loaded is checked too
+			Courses other = NewCourse(), both = new Courses();
+			both.LoadAll();
+			while (both.CourseID != other.CourseID) both.MoveNext();
+			both.CourseNumber = number;
+			Assert.Throws<InvalidCourseNumberException>(() => both.Save());
 		}
 
 		[Fact]

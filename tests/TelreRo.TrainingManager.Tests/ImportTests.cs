@@ -68,10 +68,10 @@ namespace TelreRo.TrainingManager.Tests
 		[Fact]
 		public void PersonnelImportAddsEachRowOnceWithItsGroupJobRolesAndPickListValues()
 		{
-			string u = PersonnelTests.Unique();
+			string u = PersonnelTests.Unique(), longRole = "Role" + u + new string('r', 50);
 			Prepare("Number,First,Last,Login,Group,Roles,Class\n" +
-				"A" + u + ",Ann,Alpha,ann" + u + ",Group" + u + ",\"Role" + u + ", Operator\",Class" + u + "\n" +
-				"B" + u + ",Bob,Beta,,All Groups,Operator,Employee\n", personnelFields);
+				"A" + u + ",Ann,Alpha,ann" + u + ",Group" + u + ",\"" + longRole + ", Operator\",Class" + u + "\n" +
+				"B" + u + ",Bob,Beta,,All Groups,\"Operator,\",Employee\n", personnelFields);
 
 			Import(new PersonnelImporter(false));
 
@@ -81,7 +81,8 @@ namespace TelreRo.TrainingManager.Tests
 			Assert.Equal("ann" + u, ann.LOGINNAME);
 			Assert.Equal(SchemaVersion.LookUpValue("PersonnelGroups", "PersonnelGroupName", "Group" + u), ann.PersonnelGroup_ID);
 			Assert.Equal(SchemaVersion.LookUpValue("PickListValues", "DisplayText", "Class" + u), ann.Classification_ID);
-			Assert.Equal("Role" + u + ", Operator", ann.JOBROLESUMMARY);
+			Assert.Equal(longRole.Remove(50) + ", Operator", ann.JOBROLESUMMARY);
+			Assert.Equal("Operator", bob.JOBROLESUMMARY);
 			Assert.Equal(new[] { -1, 7 }, new[] { bob.PersonnelGroup_ID, bob.Classification_ID });
 			Assert.True(bob.IsColumnNull("LOGINNAME"));
 		}
@@ -98,6 +99,16 @@ namespace TelreRo.TrainingManager.Tests
 			Assert.Equal(2, imported);
 			Assert.Equal("Renamed", PersonnelTests.Load(byNumber.PersonnelID).LastName);
 			Assert.Equal("Relogged", PersonnelTests.Load(byLogin.PersonnelID).LastName);
+
+			// without a number column, a row with no login is a new person, not the one matched before it
+			string newcomer = "Newcomer" + PersonnelTests.Unique();
+			Prepare("Last,Login\nLoggedAgain," + byLogin.LOGINNAME + "\n" + newcomer + ",\n", personnelFields[2], personnelFields[3]);
+			Import(new PersonnelImporter(true));
+			Assert.Equal("LoggedAgain", PersonnelTests.Load(byLogin.PersonnelID).LastName);
+			Personnel added = new Personnel();
+			added.Where.LastName.Value = newcomer;
+			added.Query.Load();
+			Assert.Equal(1, added.RowCount);
 		}
 
 		[Fact]
