@@ -1,5 +1,5 @@
 /* Tables, generators and procedures of the DAL classes 001_BLL needs beyond the
-   first commit's 004_DAL: PickList, PickListValues, ImportTemplates, Fields,
+   tables of 10_tables.sql: PickList, PickListValues, ImportTemplates, Fields,
    ImportTemplateItems, SystemLog, FileAttachments. Every constraint is named.
    PL_/PK_ are selectable (SELECT * FROM PL_X), PI_ returns the new key,
    PI_/PU_ take the parameters in the order of the DAL class's CreateParameters. */

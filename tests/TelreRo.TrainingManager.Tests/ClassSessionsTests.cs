@@ -10,7 +10,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Class sessions and enrollment, transcripts and the session reminder (issue 5, jobs 1, 2 and 5),
+	/// Class sessions and enrollment, transcripts and the session reminder,
 	/// logged in as the seeded administrator.
 	/// </summary>
 	[Collection("Database")]

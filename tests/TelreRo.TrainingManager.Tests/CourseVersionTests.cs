@@ -5,7 +5,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Course versions (issue 4, job 4), logged in as the seeded administrator.
+	/// Course versions, logged in as the seeded administrator.
 	/// </summary>
 	[Collection("Database")]
 	public class CourseVersionTests

@@ -6,7 +6,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Courses and course categories (issue 4, job 3), logged in as the seeded administrator.
+	/// Courses and course categories, logged in as the seeded administrator.
 	/// </summary>
 	[Collection("Database")]
 	public class CoursesTests

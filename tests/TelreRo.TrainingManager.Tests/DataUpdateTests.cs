@@ -10,7 +10,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Schema version and data updates (issue 6, job 6), as a host's database upgrade runs them around its DDL.
+	/// Schema version and data updates, as a host's database upgrade runs them around its DDL.
 	/// </summary>
 	[Collection("Database")]
 	public class DataUpdateTests

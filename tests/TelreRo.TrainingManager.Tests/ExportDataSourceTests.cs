@@ -9,7 +9,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Export data sources (issue 6, job 3): the table each record type exports, then shaped by an export template.
+	/// Export data sources: the table each record type exports, then shaped by an export template.
 	/// </summary>
 	[Collection("Database")]
 	public class ExportDataSourceTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// File attachments (issue 6, job 5) and the system log (job 7), as a host's attachment list and log writer use them.
+	/// File attachments and the system log, as a host's attachment list and log writer use them.
 	/// </summary>
 	[Collection("Database")]
 	public class FileAttachmentsTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Personnel and course CSV imports and import template mappings (issue 6, jobs 1 and 2), set up as a host's import wizard does.
+	/// Personnel and course CSV imports and import template mappings, set up as a host's import wizard does.
 	/// </summary>
 	[Collection("Database")]
 	public class ImportTests

@@ -9,7 +9,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Lookup views and grid settings (issue 6, job 8): each BLL class over a view or table loads the rows the test made.
+	/// Lookup views and grid settings: each BLL class over a view or table loads the rows the test made.
 	/// </summary>
 	[Collection("Database")]
 	public class LookupViewsTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Personnel groups (issue 4, job 2), logged in as the seeded administrator.
+	/// Personnel groups, logged in as the seeded administrator.
 	/// </summary>
 	[Collection("Database")]
 	public class PersonnelGroupsTests

@@ -8,7 +8,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Personnel records (issue 4, job 1), logged in as the seeded administrator as a host program would.
+	/// Personnel records, logged in as the seeded administrator as a host program would.
 	/// </summary>
 	[Collection("Database")]
 	public class PersonnelTests

@@ -5,7 +5,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Pick lists (issue 6, job 4): job roles kept in step with the people who hold them, the Exempt status, the rights check.
+	/// Pick lists: job roles kept in step with the people who hold them, the Exempt status, the rights check.
 	/// </summary>
 	[Collection("Database")]
 	public class PickListTests

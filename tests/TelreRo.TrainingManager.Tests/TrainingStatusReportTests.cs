@@ -8,7 +8,7 @@ using Xunit;
 namespace TelreRo.TrainingManager.Tests
 {
 	/// <summary>
-	/// Assignments and the training status report (issue 5, jobs 3 and 4), logged in as the seeded administrator.
+	/// Assignments and the training status report, logged in as the seeded administrator.
 	/// </summary>
 	[Collection("Database")]
 	public class TrainingStatusReportTests

@@ -4,7 +4,7 @@ using System.Drawing;
 namespace TelreRo.Common.Properties
 {
     /// <summary>
-    /// The images of the forms: blank placeholders (the first commit has no image files).
+    /// The images of the forms: blank placeholders, as no image files ship with the library.
     /// </summary>
     internal static class Resources
     {
