@@ -411,7 +411,7 @@ namespace TelreRo.TrainingManager.BLL
             foreach (DataRow student in addedStudents)
             {
                 studentTranscript.AddNew();
-                studentTranscript.Status_ID = 0;
+                studentTranscript.Status_ID = (int)Transcript.Status.Enrolled;
                 if (classSessionFound)
                 {
                     studentTranscript.Course_ID = classSession.Course_ID;

@@ -94,7 +94,7 @@ namespace TelreRo.TrainingManager.BLL
         {
             Courses course = (Courses)BusinessEntity;
             course.AutoBarcode = ((MyGeneration.dOOdads.BusinessEntity)BusinessEntity).IsColumnNull("CourseNumber");
-            course.Status_ID = 15;
+            course.Status_ID = (int)Courses.Status.Active;
         }
 
         private void addDefaultCourseVersion()

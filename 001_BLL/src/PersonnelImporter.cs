@@ -231,7 +231,7 @@ namespace TelreRo.TrainingManager.BLL
 			//check if barcode is blank
 			((Personnel)BusinessEntity).AutoBarcode		= BusinessEntity.IsColumnNull("PersonnelBarcode");
 
-			((Personnel)BusinessEntity).Status_ID    = 5;
+			((Personnel)BusinessEntity).Status_ID    = (int)Personnel.Status.Active;
 
 			((Personnel)BusinessEntity).Classification_ID     = 7;
 			((Personnel)BusinessEntity).PersonnelGroup_ID     = -1;
