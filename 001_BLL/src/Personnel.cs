@@ -913,8 +913,7 @@ namespace TelreRo.TrainingManager.BLL
             foreach (int employeeID in employeeIDs)
             {
                 Personnel employee = new Personnel();
-                employee.LoadByPrimaryKey(employeeID);
-                if (employee.RowCount > 0)
+                if (employee.LoadByPrimaryKey(employeeID))
                 {
                     employee.SetJobRoleSummary();
                 }

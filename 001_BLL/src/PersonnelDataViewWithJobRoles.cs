@@ -68,7 +68,7 @@ namespace TelreRo.TrainingManager.BLL
 
         public bool LoadActive()
         {
-            base.Where.PERSONNELSTATUSID.Value = (object)Personnel.Status.Active;
+            base.Where.PERSONNELSTATUSID.Value = Personnel.Status.Active;
             base.Where.PERSONNELSTATUSID.Operator = MyGeneration.dOOdads.WhereParameter.Operand.Equal;
             return base.Query.Load();
         }

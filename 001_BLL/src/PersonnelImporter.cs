@@ -381,14 +381,12 @@ namespace TelreRo.TrainingManager.BLL
 
 		private int getJobRoleID(string jobRoleValue)
 		{
-			string val = jobRoleValue;
-
-			if (val.Length > 50)
+			if (jobRoleValue.Length > 50)
 			{
-				val = val.Remove(50);
+				jobRoleValue = jobRoleValue.Remove(50);
 			}
 
-			return System.Convert.ToInt32(jobRolesList[val.Trim()]);
+			return System.Convert.ToInt32(jobRolesList[jobRoleValue.Trim()]);
 		}
 
 		private void loadJobRolesHashTable()

@@ -188,7 +188,7 @@ namespace Caltavel.EnterpriseLibrary.Data.Firebird{
 		/// <param name="value">The value of the <see cref="FbCommand"/> parameter.</param>
 		public override void SetParameterValue(string name, object value) {
 			FbParameter parameter = this.command.Parameters[BuildParameterName(name)];
-			parameter.Value = (value == null) ? (object)DBNull.Value : value;
+			parameter.Value = (value == null) ? DBNull.Value : value;
 		}
 
 		/// <summary>
@@ -203,7 +203,7 @@ namespace Caltavel.EnterpriseLibrary.Data.Firebird{
 			foreach (IDataParameter parameter in discoveryCommand.Parameters) {
 				IDataParameter clonedParameter = (IDataParameter)((ICloneable)parameter).Clone();
 				clonedParameter.ParameterName = BuildParameterName(clonedParameter.ParameterName);
-				command.Parameters.Add((object)clonedParameter);
+				command.Parameters.Add(clonedParameter);
 			}
 
 			discoveryCommand.Connection.Close();
