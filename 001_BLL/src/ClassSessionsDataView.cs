@@ -7,28 +7,6 @@ using TelreRo.Common.Forms;
 
 namespace TelreRo.TrainingManager.BLL
 {
-    public class ImportTemplates : DAL._ImportTemplates
-    {
-        public ImportTemplates()
-        {
-            this.ConnectionString = TelreRo.Common.DAL.TelreRoDatabase.ConnectionString;
-        }
-    }
-}
-
-namespace TelreRo.TrainingManager.BLL
-{
-	public class CourseVersionsWithAggregatesView : DAL._COURSEVERSIONSWITHAGGREGATES
-	{
-		public CourseVersionsWithAggregatesView()
-		{
-			this.ConnectionString = TelreRo.Common.DAL.TelreRoDatabase.ConnectionString;
-		}
-	}
-}
-
-namespace TelreRo.TrainingManager.BLL
-{
     public class ClassSessionsDataView : DAL._CLASSSESSIONSVIEW
     {
         public ClassSessionsDataView()

@@ -1,0 +1,17 @@
+using System;
+using System.Data;
+using TelreRo.TrainingManager.DAL;
+using TelreRo.Common.DAL;
+using TelreRo.Common.BLL;
+using TelreRo.Common.Forms;
+
+namespace TelreRo.TrainingManager.BLL
+{
+	public class CourseVersionsWithAggregatesView : DAL._COURSEVERSIONSWITHAGGREGATES
+	{
+		public CourseVersionsWithAggregatesView()
+		{
+			this.ConnectionString = TelreRo.Common.DAL.TelreRoDatabase.ConnectionString;
+		}
+	}
+}
