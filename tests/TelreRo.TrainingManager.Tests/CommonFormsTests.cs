@@ -49,6 +49,7 @@ namespace TelreRo.TrainingManager.Tests
 			Assert.False(Raise(box, "OnValidating", new CancelEventArgs()).Cancel);
 			box.Text = "12x";
 			Assert.True(Raise(box, "OnValidating", new CancelEventArgs()).Cancel);
+			Assert.True(Raise(box, "OnValidating", new CancelEventArgs()).Cancel);
 			Assert.True(failed);
 			box.AllowKeysType = EnforcedDataType.Any;
 			Assert.False(Refused(box, 'a'));

@@ -127,8 +127,6 @@ namespace TelreRo.Common.Forms.Controls
             if (!textChangedSinceLastValidation)
                 return true;
 
-            textChangedSinceLastValidation = false;
-
             //passer si le texbox est vide
             if (this.Text.Length > 0)
             {
@@ -158,6 +156,7 @@ namespace TelreRo.Common.Forms.Controls
                         }
                 }
             }
+            textChangedSinceLastValidation = false;
             return true;
         }
 
